@@ -29,7 +29,7 @@ namespace iQ2ConfigurationTool
                 {
                     scpClient.Connect();
                     // The source is iQ2_Config.json in the current working directory, the same
-                    // file that import, download and the RemoteEnabled update write to.
+                    // file that import, download and the Controller/Remote updates write to.
                     scpClient.Upload(new FileInfo("iQ2_Config.json"), remotePath);
                     Console.WriteLine("Upload complete");
                 }
@@ -234,17 +234,16 @@ namespace iQ2ConfigurationTool
             }
         }
 
-        // Sets the RemoteEnabled value in the JSON file
-        public static void UpdateRemoteEnabledInJSON(bool checkboxState)
+        // Sets the ControllerEnabled or RemoteEnabled value in the JSON file
+        public static void UpdateEnabledInJSON(string key, bool checkboxState)
         {
             if (File.Exists("iQ2_Config.json"))
             {
                 JObject jObject = JObject.Parse(File.ReadAllText("iQ2_Config.json"));
                 // The flag is stored as the integer 1 or 0, not as a JSON boolean, to match the
                 // numeric defaults used during import.
-                jObject["RemoteEnabled"] = checkboxState ? 1 : 0;
-                // JObject.ToString() writes indented JSON, and only the RemoteEnabled value
-                // changes.
+                jObject[key] = checkboxState ? 1 : 0;
+                // JObject.ToString() writes indented JSON, and only that value changes.
                 File.WriteAllText("iQ2_Config.json", jObject.ToString());
                 Console.WriteLine("Updating");
             }

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using System.Windows.Forms;
 using Newtonsoft.Json;
@@ -225,8 +226,7 @@ namespace iQ2ConfigurationTool
 
         private void controllerCheckbox_CheckedChanged(object sender, EventArgs e)
         {
-            // Both checkboxes update the same RemoteEnabled flag through this call.
-            FileIO.UpdateRemoteEnabledInJSON(controllerCheckbox.Checked);
+            FileIO.UpdateEnabledInJSON("ControllerEnabled", controllerCheckbox.Checked);
 
             // Controller and remote modes exclude each other: checking one disables the other.
             remoteCheckbox.Enabled = !controllerCheckbox.Checked;
@@ -266,7 +266,7 @@ namespace iQ2ConfigurationTool
 
         private void remoteCheckbox_CheckedChanged(object sender, EventArgs e)
         {
-            FileIO.UpdateRemoteEnabledInJSON(remoteCheckbox.Checked);
+            FileIO.UpdateEnabledInJSON("RemoteEnabled", remoteCheckbox.Checked);
             controllerCheckbox.Enabled = !remoteCheckbox.Checked;
             groupExchangeKeyTextbox.Visible = remoteCheckbox.Checked;
             groupExchangeKeyLabel.Visible = remoteCheckbox.Checked;
@@ -278,7 +278,7 @@ namespace iQ2ConfigurationTool
             string content = File.ReadAllText("iQ2_Config.json");
             JObject data = JObject.Parse(content);
 
-            // Setting Checked raises the CheckedChanged handlers. Those write RemoteEnabled back
+            // Setting Checked raises the CheckedChanged handlers. Those write their flags back
             // to the file and disable the opposite checkbox, so loading the state also rewrites
             // the file. The cast needs both keys to be present and to hold integers.
             remoteCheckbox.Checked = (int)data["RemoteEnabled"] == 1;
@@ -367,10 +367,12 @@ namespace iQ2ConfigurationTool
 
                 JObject mergedData = JObject.Parse(existingContent);
 
-                // The column Name is used as the JSON key and the row index as the IO array
-                // position. Every edit is stored as a string, so a numeric cell such as 5 is saved
-                // as "5".
-                mergedData["IO"][e.RowIndex][dataGridView1.Columns[e.ColumnIndex].Name] = newValue;
+                // A DataTable's columns carry display names, so their key is the one at the same
+                // position in jsonKeys; a grid bound to the IO array itself names its columns by
+                // key. The row index is the IO array position. Every edit is stored as a string, so
+                // a numeric cell such as 5 is saved as "5".
+                string key = dataGridView1.DataSource is DataTable ? jsonKeys[e.ColumnIndex] : dataGridView1.Columns[e.ColumnIndex].Name;
+                mergedData["IO"][e.RowIndex][key] = newValue;
 
                 File.WriteAllText("iQ2_Config.json", mergedData.ToString());
             }

@@ -2596,6 +2596,7 @@ namespace iQ2ConfigurationTool
             this.runTimeOnValueTextbox.Name = "runTimeOnValueTextbox";
             this.runTimeOnValueTextbox.Size = new System.Drawing.Size(94, 20);
             this.runTimeOnValueTextbox.TabIndex = 79;
+            this.runTimeOnValueTextbox.Text = "1";
             this.toolTip1.SetToolTip(this.runTimeOnValueTextbox, "Cloud Name for the Run Time Accumulator Tag");
             this.runTimeOnValueTextbox.Visible = false;
             // 

@@ -279,6 +279,13 @@ namespace iQ2ConfigurationTool
                 Console.WriteLine("An error occurred while loading the form: " + ex.Message);
             }
         }
+        // JSON keys matching each grid column, in the order of the column names in Form1_Shown
+        private static readonly string[] jsonKeys = new string[] {
+            "cloud_name", "protocol", "MBreg", "type", "special", "bit", "db", "byteOrder", "EIP_ipaddr", "EIPtag_name",
+            "EIPpath", "TargetSerNo", "TargetTagName", "EnableStatusBroadcast", "enableTotalizer", "dateTimeReport", "hourTimeZoneOffset", "totalizerTimeBase", "totalizerSampleTime", "totalizerFilter", "totalizerDB",
+            "minRaw", "maxRaw", "minScaled", "maxScaled", "totalizedDailyTag", "totalizedYesterdayTag", "totalizedMonthlyTag", "totalizedLastMonthTag", "enableRunTimeAcc", "runTimeCloudName",
+            "runTimeOnValue"
+        };
         private void Form1_Shown(object sender, EventArgs e)
         {
             try
@@ -297,14 +304,6 @@ namespace iQ2ConfigurationTool
                     "EIP Path" , "Target Ser No", "Target Tag Name", "Status Broadcast", "Totalizer", "Report Time", "Time Zone Offset", "Tot Time Base", "Tot Sample Time", "Tot Filter", "Tot DB",
                     "Min Raw", "Max Raw", "Min Scaled", "Max Scaled", "Tot Daily Tag", "Tot Yesterday Tag", "Tot Monthly Tag", "Tot Last Month Tag", "RTA", "RTA Cloud Name",
                     "RTA On Value"
-                };
-
-                // JSON keys matching each column above
-                string[] jsonKeys = new string[] {
-                    "cloud_name", "protocol", "MBreg", "type", "special", "bit", "db", "byteOrder", "EIP_ipaddr", "EIPtag_name",
-                    "EIPpath", "TargetSerNo", "TargetTagName", "EnableStatusBroadcast", "enableTotalizer", "dateTimeReport", "hourTimeZoneOffset", "totalizerTimeBase", "totalizerSampleTime", "totalizerFilter", "totalizerDB",
-                    "minRaw", "maxRaw", "minScaled", "maxScaled", "totalizedDailyTag", "totalizedYesterdayTag", "totalizedMonthlyTag", "totalizedLastMonthTag", "enableRunTimeAcc", "runTimeCloudName",
-                    "runTimeOnValue"
                 };
 
                 dt.Columns.AddRange(columnNames.Select(col => new DataColumn(col)).ToArray());

@@ -88,7 +88,7 @@ namespace iQ2ConfigurationTool
                 // Indexes 0 to 9 use the internal resistor text as "special", 10 to 14 use the
                 // mA/VDC choice; this list must stay in the same order and length as the type
                 // dropdown items, or an index past 14 throws IndexOutOfRangeException.
-                int[] types = new int[] { 1921, 193, 194, 195, 1961, 213, 218, 222, 342, 246, 3001, 3011, 3021, 303, 304 };
+                int[] types = new int[] { 1921, 193, 194, 195, 1961, 213, 218, 222, 241, 246, 3001, 3011, 3021, 303, 304 };
                 type = types[meterIOTypeDropdown.SelectedIndex];
                 // Here the VDC choice writes "adc10", while the mini panel writes "adc" for the
                 // same dropdown; any index other than 0, including -1 when nothing is picked,

@@ -22,7 +22,7 @@ sealed class Harness : IDisposable
         ""Remotes"": [ { ""SerNo"": """" } ], ""IO"": [] }";
 
     public readonly string Dir = Path.Combine(Path.GetTempPath(), "iq2-test-" + Guid.NewGuid().ToString("N"));
-    public readonly Form1 Form;
+    public Form1 Form { get; private set; }
     readonly string oldDir = Environment.CurrentDirectory;
 
     public Harness(string config = EmptyConfig)
@@ -30,9 +30,22 @@ sealed class Harness : IDisposable
         Directory.CreateDirectory(Dir);
         if (config != null) File.WriteAllText(ConfigPath, config);
         Environment.CurrentDirectory = Dir;
+        Open();
+    }
+
+    void Open()
+    {
         Form = new Form1();
         Form.Show();
         Application.DoEvents();
+    }
+
+    /// <summary>Closes the window and starts the program again in the same folder.</summary>
+    public void Restart()
+    {
+        Form.Close();
+        Form.Dispose();
+        Open();
     }
 
     public string ConfigPath => Path.Combine(Dir, "iQ2_Config.json");
