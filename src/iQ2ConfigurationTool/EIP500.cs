@@ -278,9 +278,9 @@ namespace iQ2ConfigurationTool
         else
         {
           MessageBox.Show("iQ2_Config.json file not found.");
+          return;
         }
 
-        // This runs even when the file was not found, so the grid shows the unchanged state.
         form.UpdateDataGridView();
 
       }

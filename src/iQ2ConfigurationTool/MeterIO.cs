@@ -339,6 +339,7 @@ namespace iQ2ConfigurationTool
                 else
                 {
                     MessageBox.Show("iQ2_Config.json file not found.");
+                    return;
                 }
 
                 // Update the DataGridView to reflect the changes.

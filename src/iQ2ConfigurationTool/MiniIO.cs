@@ -99,7 +99,7 @@ namespace iQ2ConfigurationTool
             else
             {
                 MessageBox.Show("Please select a valid type");
-                // Returning here skips the grid refresh, unlike the missing-file path.
+                // Returning here skips the grid refresh, as the missing-file path does.
                 return;
             }
 
@@ -344,6 +344,7 @@ namespace iQ2ConfigurationTool
             else
             {
                 MessageBox.Show("iQ2_Config.json file not found.");
+                return;
             }
 
             // Update the DataGridView to reflect the changes.

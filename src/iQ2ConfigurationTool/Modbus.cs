@@ -264,8 +264,9 @@ namespace iQ2ConfigurationTool
             }
             else
             {
-                // No file is created here, but the grid refresh below still runs.
+                // No file is created here, and the grid refresh below would throw without one.
                 form.Invoke(new Action(() => MessageBox.Show("iQ2_Config.json file not found")));
+                return;
             }
             //Update the dgv to display the most recent changes
             form.UpdateDataGridView();

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using Xunit;
 
 public class GridTests
@@ -21,6 +22,20 @@ public class GridTests
             Assert.Equal("201", (string)tag["MBreg"]);
             Assert.Null(tag["Cloud Name"]);
             Assert.Null(tag["MB Reg"]);
+        }
+    }
+
+    [Fact]
+    public void DeleteRemovesTheSelectedTagFromTheFileAndTheGrid()
+    {
+        using (var h = new Harness(TwoTags))
+        {
+            h.Grid.ClearSelection();
+            h.Grid.Rows[1].Selected = true;
+            h.Click("deleteTagButton");
+
+            Assert.Equal(new[] { "flow" }, h.IO.Select(t => (string)t["cloud_name"]));
+            Assert.Equal(new[] { "flow" }, h.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].FormattedValue));
         }
     }
 

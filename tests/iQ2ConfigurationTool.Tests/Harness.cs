@@ -59,6 +59,14 @@ sealed class Harness : IDisposable
     public void Type(string textBox, string text) => Get<TextBoxBase>(textBox).Text = text;
     public void Check(string checkBox, bool value = true) => Get<CheckBox>(checkBox).Checked = value;
 
+    /// <summary>Moves the focus into the control and out again.</summary>
+    public void Leave(string name)
+    {
+        Get<Control>(name).Focus();
+        Get<Control>("protocolDropdown").Focus();
+        Application.DoEvents();
+    }
+
     public void Protocol(string name)
     {
         var protocols = Get<ComboBox>("protocolDropdown");
@@ -69,13 +77,16 @@ sealed class Harness : IDisposable
     /// Clicks the button and returns the text of every message box it shows, each closed as it
     /// opens. A file dialog that opens is answered with <paramref name="fileName"/>.
     /// </summary>
-    public List<string> Click(string button, string fileName = null)
+    public List<string> Click(string button, string fileName = null) => Answering(() => Get<Button>(button).PerformClick(), fileName);
+
+    /// <summary>Does what a user does, answering each message box and file dialog it opens.</summary>
+    public List<string> Answering(Action action, string fileName = null)
     {
         var messages = new List<string>();
         var timer = new Timer { Interval = 50 };
         timer.Tick += (s, e) =>
         {
-            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != Form).ToList())
+            foreach (Form open in Application.OpenForms.Cast<Form>().Where(f => f != Form && f.Visible).ToList())
             {
                 var text = open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 if (text != null)
@@ -93,7 +104,7 @@ sealed class Harness : IDisposable
         timer.Start();
         try
         {
-            Get<Button>(button).PerformClick();
+            action();
             Application.DoEvents();
         }
         finally

@@ -32,4 +32,40 @@ public class SettingsTests
             Assert.True(h.Get<CheckBox>("remoteCheckbox").Checked);
         }
     }
+
+    [Fact]
+    public void SettingsBoxesWriteTheFile()
+    {
+        using (var h = new Harness())
+        {
+            h.Type("commDeviceTimeoutTextBox", "8");
+            h.Type("commDeviceReadIntervalTextBox", "3");
+            h.Type("MBipaddrTextBox", "127.0.0.1");
+            h.Type("MBportTextBox", "5020");
+            h.Type("MBidTextBox", "4");
+            h.Type("intervalTextBox", "60");
+            h.Check("controllerCheckbox");
+            h.Type("groupExchangeKeyTextbox", "group-key");
+            h.Type("configFileCommentsTextbox", "pump house");
+            h.Leave("groupExchangeKeyTextbox");
+            h.Leave("configFileCommentsTextbox");
+
+            var config = h.Config;
+            Assert.Equal(new object[] { 8L, 3L, "127.0.0.1", 5020L, 4L, 60L, "group-key", "pump house" },
+                new[] { "commDeviceTimeout", "commDeviceReadInterval", "MBipaddr", "MBport", "MBid", "interval", "GroupExchangeKey", "comments" }
+                    .Select(k => ((Newtonsoft.Json.Linq.JValue)config[k]).Value));
+        }
+    }
+
+    [Fact]
+    public void APortThatIsNoNumberIsRefusedAndTheLastNumberKept()
+    {
+        using (var h = new Harness())
+        {
+            h.Type("MBportTextBox", "5020");
+            var messages = h.Answering(() => h.Type("MBportTextBox", "50x"));
+            Assert.Equal(new[] { "Please enter a valid number for the port" }, messages);
+            Assert.Equal(5020, (int)h.Config["MBport"]);
+        }
+    }
 }
