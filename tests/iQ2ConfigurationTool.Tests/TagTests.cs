@@ -1,5 +1,6 @@
 using System.IO;
 using System.Linq;
+using System.Windows.Forms;
 using Newtonsoft.Json.Linq;
 using Xunit;
 
@@ -61,7 +62,7 @@ public class TagTests
         using (var h = new Harness())
         {
             h.Protocol("Meter IO");
-            var types = h.Get<System.Windows.Forms.ComboBox>("meterIOTypeDropdown");
+            var types = h.Get<ComboBox>("meterIOTypeDropdown");
             for (int i = 0; i < types.Items.Count; i++)
             {
                 h.Select("meterIOTypeDropdown", i);
@@ -179,6 +180,7 @@ public class TagTests
         using (var h = new Harness())
         {
             Fill(h, protocol);
+            Assert.Equal(-1, h.Get<ComboBox>(types).SelectedIndex);
             string before = File.ReadAllText(h.ConfigPath);
             Assert.Equal(new[] { "Please select a valid type" }, h.Click(button));
             Assert.Equal(before, File.ReadAllText(h.ConfigPath));
