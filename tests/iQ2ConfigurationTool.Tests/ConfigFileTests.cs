@@ -18,14 +18,14 @@ public class ConfigFileTests
 
             var config = h.Config;
             Assert.Equal(new object[] { "127.0.0.1", "north", 5L, 1L, 502L, "1", 10L, "KM4AM5T739", 0L, 0L, "", "" },
-                new[] { "MBipaddr", "site", "commDeviceTimeout", "commDeviceReadInterval", "MBport", "MBid", "interval", "serNO",
-                        "ControllerEnabled", "RemoteEnabled", "GroupExchangeKey", "comments" }.Select(k => ((JValue)config[k]).Value));
+                Harness.Values(config, "MBipaddr", "site", "commDeviceTimeout", "commDeviceReadInterval", "MBport", "MBid", "interval", "serNO",
+                               "ControllerEnabled", "RemoteEnabled", "GroupExchangeKey", "comments"));
             Assert.Equal(new JObject { { "SerNo", "" }, { "IO", new JArray() } }, config["CommandingController"], JToken.EqualityComparer);
             var tag = (JObject)config["IO"].Single();
             Assert.Equal(32, tag.Count);
             Assert.Null(tag["extra"]);
             Assert.Equal(new object[] { "flow", 100L, 40L, -99L, "00:00:00", "" },
-                new[] { "cloud_name", "MBreg", "type", "byteOrder", "dateTimeReport", "EIP_ipaddr" }.Select(k => ((JValue)tag[k]).Value));
+                Harness.Values(tag, "cloud_name", "MBreg", "type", "byteOrder", "dateTimeReport", "EIP_ipaddr"));
             Assert.Equal("flow", h.Grid.Rows[0].Cells[0].FormattedValue);
             Assert.Equal("127.0.0.1", h.Get<System.Windows.Forms.TextBox>("MBipaddrTextBox").Text);
         }

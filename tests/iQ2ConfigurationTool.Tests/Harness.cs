@@ -53,6 +53,9 @@ sealed class Harness : IDisposable
     public JArray IO => (JArray)Config["IO"];
     public DataGridView Grid => Get<DataGridView>("dataGridView1");
 
+    /// <summary>The plain values under these keys.</summary>
+    public static object[] Values(JToken json, params string[] keys) => keys.Select(k => ((JValue)json[k]).Value).ToArray();
+
     public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
 
     public void Select(string comboBox, int index) => Get<ComboBox>(comboBox).SelectedIndex = index;

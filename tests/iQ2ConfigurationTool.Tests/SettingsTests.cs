@@ -50,10 +50,8 @@ public class SettingsTests
             h.Leave("groupExchangeKeyTextbox");
             h.Leave("configFileCommentsTextbox");
 
-            var config = h.Config;
             Assert.Equal(new object[] { 8L, 3L, "127.0.0.1", 5020L, 4L, 60L, "group-key", "pump house" },
-                new[] { "commDeviceTimeout", "commDeviceReadInterval", "MBipaddr", "MBport", "MBid", "interval", "GroupExchangeKey", "comments" }
-                    .Select(k => ((Newtonsoft.Json.Linq.JValue)config[k]).Value));
+                Harness.Values(h.Config, "commDeviceTimeout", "commDeviceReadInterval", "MBipaddr", "MBport", "MBid", "interval", "GroupExchangeKey", "comments"));
         }
     }
 

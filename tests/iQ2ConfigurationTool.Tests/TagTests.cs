@@ -28,8 +28,8 @@ public class TagTests
             Assert.Empty(h.Click("addMBTCPTagButton"));
 
             Assert.Equal(new object[] { "flow", "Modbus TCP", 40001L, 46L, 4L, "1", 1L, "pump_runtime", 1L, "KM0REMOTE1", "remote_flow" },
-                Values(h.IO.Single(), "cloud_name", "protocol", "MBreg", "type", "byteOrder", "db", "enableRunTimeAcc", "runTimeCloudName",
-                       "runTimeOnValue", "TargetSerNo", "TargetTagName"));
+                Harness.Values(h.IO.Single(), "cloud_name", "protocol", "MBreg", "type", "byteOrder", "db", "enableRunTimeAcc", "runTimeCloudName",
+                               "runTimeOnValue", "TargetSerNo", "TargetTagName"));
             Assert.Equal("FI", h.Grid.Rows[0].Cells[3].FormattedValue);
         }
     }
@@ -74,8 +74,6 @@ public class TagTests
         }
     }
 
-    static object[] Values(JToken tag, params string[] keys) => keys.Select(k => ((JValue)tag[k]).Value).ToArray();
-
     [Fact]
     public void Eip5KTag()
     {
@@ -90,7 +88,7 @@ public class TagTests
             Assert.Empty(h.Click("addEIP5KTagButton"));
 
             Assert.Equal(new object[] { "level", "EIP 5K CPU", 32L, "127.0.0.1", "Tank1.Level", "1,0", -99L, -99L },
-                Values(h.IO.Single(), "cloud_name", "protocol", "type", "EIP_ipaddr", "EIPtag_name", "EIPpath", "MBreg", "byteOrder"));
+                Harness.Values(h.IO.Single(), "cloud_name", "protocol", "type", "EIP_ipaddr", "EIPtag_name", "EIPpath", "MBreg", "byteOrder"));
             Assert.Equal("REAL", h.Grid.Rows[0].Cells[3].FormattedValue);
         }
     }
@@ -107,7 +105,7 @@ public class TagTests
             h.Type("eip500TagNameTextbox", "N7:0");
             Assert.Empty(h.Click("addEIP500TagButton"));
             Assert.Equal(new object[] { "count", 51L, "127.0.0.1", "N7:0", "", "" },
-                Values(h.IO.Single(), "cloud_name", "type", "EIP_ipaddr", "EIPtag_name", "special", "bit"));
+                Harness.Values(h.IO.Single(), "cloud_name", "type", "EIP_ipaddr", "EIPtag_name", "special", "bit"));
 
             h.Type("eip500CloudNameTextbox", "alarms");
             h.Type("eip500TagNameTextbox", "B3:0");
@@ -116,7 +114,7 @@ public class TagTests
             h.Check("eip500Bit12Checkbox");
             h.Click("addEIP500TagButton");
             Assert.Equal(new[] { new object[] { "alarms", 51L, "B3:0", "bitpacked", "3", "1" }, new object[] { "alarms", 51L, "B3:0", "bitpacked", "12", "1" } },
-                h.IO.Skip(1).Select(t => Values(t, "cloud_name", "type", "EIPtag_name", "special", "bit", "db")));
+                h.IO.Skip(1).Select(t => Harness.Values(t, "cloud_name", "type", "EIPtag_name", "special", "bit", "db")));
         }
     }
 
@@ -148,9 +146,9 @@ public class TagTests
 
             Assert.Equal(new object[] { "pressure", "Mini IO", 300L, "cl", 1L, 60L, 100L, 2L, "06:30:00", "5", 4L, 20L, 0L, 100L,
                                         "day", "yesterday", "month", "last_month" },
-                Values(h.IO.Single(), "cloud_name", "protocol", "type", "special", "enableTotalizer", "totalizerTimeBase", "totalizerSampleTime",
-                       "totalizerFilter", "dateTimeReport", "totalizerDB", "minRaw", "maxRaw", "minScaled", "maxScaled",
-                       "totalizedDailyTag", "totalizedYesterdayTag", "totalizedMonthlyTag", "totalizedLastMonthTag"));
+                Harness.Values(h.IO.Single(), "cloud_name", "protocol", "type", "special", "enableTotalizer", "totalizerTimeBase", "totalizerSampleTime",
+                               "totalizerFilter", "dateTimeReport", "totalizerDB", "minRaw", "maxRaw", "minScaled", "maxScaled",
+                               "totalizedDailyTag", "totalizedYesterdayTag", "totalizedMonthlyTag", "totalizedLastMonthTag"));
             Assert.Equal("4-20mA", h.Grid.Rows[0].Cells[4].FormattedValue);
         }
     }
