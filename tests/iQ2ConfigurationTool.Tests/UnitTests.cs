@@ -49,7 +49,7 @@ public class UnitTests
 
     [Theory]
     [InlineData("127.0.0.1", "", "Please enter a value for all fields.")]
-    [InlineData("localhost", "iq2-unit", "Please enter a valid IP address.")]
+    [InlineData("127.0.0", "iq2-unit", "Please enter a valid IP address.")]
     public void UploadWithAnEmptyFieldOrABadAddressSendsNothing(string host, string password, string message)
     {
         using (var h = Login(password))
