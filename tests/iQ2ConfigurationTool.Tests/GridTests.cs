@@ -1,5 +1,4 @@
 using System.Linq;
-using System.Windows.Forms;
 using Xunit;
 
 public class GridTests
@@ -30,12 +29,10 @@ public class GridTests
     {
         using (var h = new Harness(TwoTags))
         {
-            h.Grid.ClearSelection();
-            h.Grid.Rows[1].Selected = true;
-            h.Click("deleteTagButton");
+            h.DeleteRow(1);
 
             Assert.Equal(new[] { "flow" }, h.IO.Select(t => (string)t["cloud_name"]));
-            Assert.Equal(new[] { "flow" }, h.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).Select(r => r.Cells[0].FormattedValue));
+            Assert.Equal(new[] { "flow" }, h.Rows.Select(r => r.Cells[0].FormattedValue));
         }
     }
 
@@ -44,9 +41,7 @@ public class GridTests
     {
         using (var h = new Harness(TwoTags))
         {
-            h.Grid.ClearSelection();
-            h.Grid.Rows[0].Selected = true;
-            h.Click("deleteTagButton");
+            h.DeleteRow(0);
 
             // Bound to the IO array, the grid has the file's own columns: byteOrder is the fifth.
             h.Grid.Rows[0].Cells["byteOrder"].Value = "3";

@@ -52,6 +52,15 @@ sealed class Harness : IDisposable
     public JObject Config => JObject.Parse(File.ReadAllText(ConfigPath));
     public JArray IO => (JArray)Config["IO"];
     public DataGridView Grid => Get<DataGridView>("dataGridView1");
+    public List<DataGridViewRow> Rows => Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+
+    /// <summary>Selects the grid row alone and clicks Delete Tag.</summary>
+    public void DeleteRow(int index)
+    {
+        Grid.ClearSelection();
+        Grid.Rows[index].Selected = true;
+        Click("deleteTagButton");
+    }
 
     /// <summary>The plain values under these keys.</summary>
     public static object[] Values(JToken json, params string[] keys) => keys.Select(k => ((JValue)json[k]).Value).ToArray();

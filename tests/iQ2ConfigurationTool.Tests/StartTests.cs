@@ -17,7 +17,7 @@ public class StartTests
     {
         using (var h = new Harness(TwoTags))
         {
-            var rows = h.Grid.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow).ToList();
+            var rows = h.Rows;
             Assert.Equal(2, rows.Count);
             Assert.Equal(new object[] { "flow", "Modbus TCP", "100", "FI", "", "", "", "cdab" },
                 rows[0].Cells.Cast<DataGridViewCell>().Take(8).Select(c => c.FormattedValue));
