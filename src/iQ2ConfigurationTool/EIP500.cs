@@ -64,7 +64,7 @@ namespace iQ2ConfigurationTool
     /// </summary>
     public static void addTag(ComboBox eip500TypeDropdown, TextBox eip500IPAddressTextbox, CheckBox eip500EnableBits, TextBox eip500CloudNameTextbox, ComboBox protocolDropdown, TextBox eip500DeadbandTextbox, TextBox eip500TagNameTextbox,
       CheckBox enableRTACheckbox, TextBox rtaCloudNameTextbox, CheckBox controllerCheckbox, ComboBox targetSerNoDropdown, TextBox targetTagNameTextbox, CheckBox remoteCheckbox, CheckBox statusBroadcastCheckbox, 
-      TextBox controllerSerNoTextbox, TextBox mbCloudNameTextBox, Panel eip500BitpackedPanel, Form1 form)
+      TextBox controllerSerNoTextbox, Panel eip500BitpackedPanel, Form1 form)
     {
       int newTagType = 0;
 
@@ -174,8 +174,7 @@ namespace iQ2ConfigurationTool
               data["CommandingController"]["SerNo"] = controllerSerNoTextbox.Text;
               JObject newIoObject = new JObject();
               newIoObject["msgType"] = "status";
-              // The status entry is named after the Modbus cloud-name box, not the EIP cloud name.
-              newIoObject["tagName"] = mbCloudNameTextBox.Text;
+              newIoObject["tagName"] = eip500CloudNameTextbox.Text;
 
               if (data["CommandingController"]["IO"] == null)
               {
@@ -221,7 +220,7 @@ namespace iQ2ConfigurationTool
                   var newTag = new MyJsonObject.IO_Data
                   {
                     cloud_name = eip500CloudNameTextbox.Text,
-                    protocol = protocolDropdown.SelectedItem.ToString(),
+                    protocol = protocolDropdown.SelectedItem != null ? protocolDropdown.SelectedItem.ToString() : null,
                     MBreg = -99,
                     type = newTagType,
                     special = "bitpacked",

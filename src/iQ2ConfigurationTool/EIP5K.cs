@@ -54,7 +54,7 @@ namespace iQ2ConfigurationTool
 
     public static void addTag(ComboBox eip5KTypeDropdown, TextBox eip5KIPAddressTextbox, TextBox eip5KCloudNameTextbox, ComboBox protocolDropdown, TextBox eip5KDeadbandTextbox, TextBox eip5KTagNameTextbox, TextBox eip5KPathTextbox,
       CheckBox enableRTACheckbox, TextBox rtaCloudNameTextbox, CheckBox controllerCheckbox, ComboBox targetSerNoDropdown, TextBox targetTagNameTextbox, CheckBox remoteCheckbox, CheckBox statusBroadcastCheckbox,
-      TextBox controllerSerNoTextbox, TextBox mbCloudNameTextBox, Form1 form)
+      TextBox controllerSerNoTextbox, Form1 form)
     {
       // Dropdown index picks the code: 0→29, 1→30, 2→31, 3→32. A dropdown with more than four
       // items would index past the end and throw.
@@ -145,7 +145,7 @@ namespace iQ2ConfigurationTool
           JObject newIoObject = new JObject
           {
             ["msgType"] = "status",
-            ["tagName"] = mbCloudNameTextBox.Text
+            ["tagName"] = eip5KCloudNameTextbox.Text
           };
 
           if (data["CommandingController"]["IO"] == null)

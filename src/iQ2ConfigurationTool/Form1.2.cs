@@ -44,7 +44,7 @@ namespace iQ2ConfigurationTool
                             protocolDropdown, eip500DeadbandTextbox, eip500TagNameTextbox, enableRTACheckbox,
                             rtaCloudNameTextbox, controllerCheckbox, targetSerNoDropdown, targetTagNameTextbox,
                             remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox,
-                            mbCloudNameTextBox, eip500BitpackedPanel, this);
+                            eip500BitpackedPanel, this);
         }
 
         private void addMBTCPTagButton_Click(object sender, EventArgs e)
@@ -309,8 +309,7 @@ namespace iQ2ConfigurationTool
                           totalizerMaxScaledTextbox, totalizerDailyTagTextbox, totalizerYesterdayTagTextbox,
                           totalizerMonthlyTagTextbox, totalizerLastMonthTagTextbox,
                           controllerCheckbox, targetSerNoDropdown, targetTagNameTextbox,
-                          remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox,
-                          mbCloudNameTextBox, this);
+                          remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox, this);
         }
 
 
@@ -345,8 +344,7 @@ namespace iQ2ConfigurationTool
                           totalizerMaxScaledTextbox, totalizerDailyTagTextbox, totalizerYesterdayTagTextbox,
                           totalizerMonthlyTagTextbox, totalizerLastMonthTagTextbox,
                           controllerCheckbox, targetSerNoDropdown, targetTagNameTextbox,
-                          remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox,
-                          mbCloudNameTextBox, this);
+                          remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox, this);
         }
 
         private void intervalTextBox_KeyPress(object sender, KeyPressEventArgs e)

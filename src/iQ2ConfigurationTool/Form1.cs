@@ -613,10 +613,9 @@ namespace iQ2ConfigurationTool
 
         private void addEIP5KTagButton_Click(object sender, EventArgs e)
         {
-            // The Modbus cloud-name box and the form itself are passed as well, so the helper can
-            // reach controls outside the EIP 5K panel and the form.
+            // The form itself is passed as well, so the helper can refresh its grid.
             EIP5K.addTag(eip5KTypeDropdown, eip5KIPAddressTextbox, eip5KCloudNameTextbox, protocolDropdown, eip5KDeadbandTextbox, eip5KTagNameTextbox, eip5KPathTextbox, enableRTACheckbox,
-                rtaCloudNameTextbox, controllerCheckbox, targetSerNoDropdown, targetTagNameTextbox, remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox, mbCloudNameTextBox, this);
+                rtaCloudNameTextbox, controllerCheckbox, targetSerNoDropdown, targetTagNameTextbox, remoteCheckbox, statusBroadcastCheckbox, controllerSerNoTextbox, this);
         }
         public static bool IsValidIPAddress(string ip)
         {

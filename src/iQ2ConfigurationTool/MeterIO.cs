@@ -72,7 +72,7 @@ namespace iQ2ConfigurationTool
             TextBox totalizerMaxScaledTextbox, TextBox totalizerDailyTagTextbox, TextBox totalizerYesterdayTagTextbox,
             TextBox totalizerMonthlyTagTextbox, TextBox totalizerLastMonthTagTextbox, CheckBox controllerCheckbox,
             ComboBox targetSerNoDropdown, TextBox targetTagNameTextbox, CheckBox remoteCheckbox,
-            CheckBox statusBroadcastCheckbox, TextBox controllerSerNoTextbox, TextBox mbCloudNameTextBox, Form1 form
+            CheckBox statusBroadcastCheckbox, TextBox controllerSerNoTextbox, Form1 form
         )
         {
             int type = 0;
@@ -204,6 +204,15 @@ namespace iQ2ConfigurationTool
 
                     if (totalizerCheckbox.Checked)
                     {
+                        // Report time and limits must be whole numbers; anything else is refused
+                        // before the file is written.
+                        if (!Array.TrueForAll(new[] { totalizerReportHourTextbox, totalizerReportMinTextbox, totalizerMinRawTextbox, totalizerMaxRawTextbox,
+                            totalizerMinScaledTextbox, totalizerMaxScaledTextbox }, box => Int32.TryParse(box.Text, out _)))
+                        {
+                            MessageBox.Show("Please enter whole numbers for the totalizer report time and limits");
+                            return;
+                        }
+
                         // This branch sets status broadcast on whenever the totalizer is on; the
                         // mini panel sets it to 0 here.
                         newTag.EnableStatusBroadcast = 1;
@@ -213,9 +222,7 @@ namespace iQ2ConfigurationTool
 
                         // Parse the user-entered time
                         DateTime enteredTime1 = DateTime.Today; // today at midnight in local time
-                        // Int32.Parse throws FormatException on empty or non-numeric hour or
-                        // minute text, and nothing catches it, so no tag is written. Values above
-                        // 23 or 59 roll into later hours or days, not an error.
+                        // Values above 23 or 59 roll into later hours or days, not an error.
                         enteredTime1 = enteredTime1.AddHours(Int32.Parse(totalizerReportHourTextbox.Text)); // today at midnight in user's timezone plus the hour entered by user
                         enteredTime1 = enteredTime1.AddMinutes(Int32.Parse(totalizerReportMinTextbox.Text)); // today at midnight in user's timezone plus the hour and min entered by user
 
@@ -229,21 +236,17 @@ namespace iQ2ConfigurationTool
                         // at UTC-6 an entered 20:00 becomes 02:00 UTC the next day, a gap of +6
                         // hours.
                         TimeSpan utcOffset = utcTime - enteredTime1; // difference between the entered local time and UTC
-                        // Dividing by 24 and rounding gives 0 for any whole-hour zone within ±11
-                        // hours, so this stores a day count, not an hour, in hourTimeZoneOffset.
-                        // The mini panel stores BaseUtcOffset hours instead.
-                        int dayOffset = (int)Math.Round(utcOffset.TotalHours / 24); // number of days to add to the entered utc time
+                        // The zone's offset at the entered time in whole hours, local minus UTC, as
+                        // the mini panel stores it: -6 in the example above.
+                        int hourTimeZoneOffset = (int)-utcOffset.TotalHours;
 
-                        newTag.hourTimeZoneOffset = dayOffset;
+                        newTag.hourTimeZoneOffset = hourTimeZoneOffset;
 
                         newTag.enableTotalizer = 1;
                         newTag.totalizerTimeBase = totalizerTimeBase;
                         newTag.totalizerSampleTime = totalizerSampleTime;
                         newTag.totalizerFilter = totalizerFilter;
                         newTag.totalizerDB = totalizerDeadbandTextbox.Text;
-                        // Any non-integer raw or scaled limit, such as "4.5" or empty, throws here
-                        // after the report time is already set on the tag, and the file is left
-                        // unchanged.
                         newTag.minRaw = Int32.Parse(totalizerMinRawTextbox.Text);
                         newTag.maxRaw = Int32.Parse(totalizerMaxRawTextbox.Text);
                         newTag.minScaled = Int32.Parse(totalizerMinScaledTextbox.Text);
@@ -303,7 +306,7 @@ namespace iQ2ConfigurationTool
                         JObject newIO = new JObject
                         {
                             ["msgType"] = "status",
-                            ["tagName"] = mbCloudNameTextBox.Text
+                            ["tagName"] = meterIOCloudNameTextbox.Text
                         };
 
                         // Add it to the CommandingController neighbor's IO object

@@ -69,7 +69,7 @@ namespace iQ2ConfigurationTool
             TextBox totalizerMaxScaledTextbox, TextBox totalizerDailyTagTextbox, TextBox totalizerYesterdayTagTextbox,
             TextBox totalizerMonthlyTagTextbox, TextBox totalizerLastMonthTagTextbox, CheckBox controllerCheckbox,
             ComboBox targetSerNoDropdown, TextBox targetTagNameTextbox, CheckBox remoteCheckbox,
-            CheckBox statusBroadcastCheckbox, TextBox controllerSerNoTextbox, TextBox mbCloudNameTextBox, Form1 form
+            CheckBox statusBroadcastCheckbox, TextBox controllerSerNoTextbox, Form1 form
         )
         {
             int type = 0;
@@ -210,6 +210,15 @@ namespace iQ2ConfigurationTool
 
                 if (totalizerCheckbox.Checked)
                 {
+                    // Report time and limits must be whole numbers; anything else is refused before
+                    // the file is written.
+                    if (!Array.TrueForAll(new[] { totalizerReportHourTextbox, totalizerReportMinTextbox, totalizerMinRawTextbox, totalizerMaxRawTextbox,
+                        totalizerMinScaledTextbox, totalizerMaxScaledTextbox }, box => Int32.TryParse(box.Text, out _)))
+                    {
+                        MessageBox.Show("Please enter whole numbers for the totalizer report time and limits");
+                        return;
+                    }
+
                     // Status broadcast starts off even with the totalizer on. Only the remote and
                     // status broadcast checkboxes below can enable it.
                     newTag.EnableStatusBroadcast = 0;
@@ -222,8 +231,7 @@ namespace iQ2ConfigurationTool
                     // Parse the user-entered time
                     DateTime enteredTime1 = DateTime.Today; // today at midnight in local time
                     Console.WriteLine("enteredTime1 = " + enteredTime1.ToString());
-                    // Parse throws on empty or non-numeric text and aborts the add. Out-of-range
-                    // values roll over into following hours or days.
+                    // Out-of-range values roll over into following hours or days.
                     enteredTime1 = enteredTime1.AddHours(Int32.Parse(totalizerReportHourTextbox.Text)); // today at midnight in user's timezone plus the hour entered by user
                     enteredTime1 = enteredTime1.AddMinutes(Int32.Parse(totalizerReportMinTextbox.Text)); // today at midnight in user's timezone plus the hour and min entered by user
                     Console.WriteLine("enteredTime2 = " + enteredTime1.ToString());
@@ -240,10 +248,10 @@ namespace iQ2ConfigurationTool
                     // dayOffset is only logged and never stored in the tag.
                     int dayOffset = (utcTime.Date > enteredTime1.Date) ? 1 : 0; // number of days to add to the entered utc time
                     Console.WriteLine("dayOffset = " + dayOffset.ToString());
-                    // BaseUtcOffset ignores daylight saving, and the cast truncates. For example,
-                    // UTC+5:30 gives 5 and UTC-3:30 gives -3, so half-hour zones lose their
-                    // minutes.
-                    int hourTimeZoneOffset = (int)userTimeZone.BaseUtcOffset.TotalHours;
+                    // The zone's offset at the entered time, daylight saving included, in whole
+                    // hours, local minus UTC. The cast truncates: UTC+5:30 gives 5 and UTC-3:30
+                    // gives -3, so half-hour zones lose their minutes.
+                    int hourTimeZoneOffset = (int)-utcOffset.TotalHours;
 
                     newTag.hourTimeZoneOffset = hourTimeZoneOffset;
 
@@ -252,8 +260,6 @@ namespace iQ2ConfigurationTool
                     newTag.totalizerSampleTime = totalizerSampleTime;
                     newTag.totalizerFilter = totalizerFilter;
                     newTag.totalizerDB = totalizerDeadbandTextbox.Text;
-                    // Raw and scaled limits must be whole numbers. A parse failure here aborts
-                    // before anything is written.
                     newTag.minRaw = Int32.Parse(totalizerMinRawTextbox.Text);
                     newTag.maxRaw = Int32.Parse(totalizerMaxRawTextbox.Text);
                     newTag.minScaled = Int32.Parse(totalizerMinScaledTextbox.Text);
@@ -309,7 +315,7 @@ namespace iQ2ConfigurationTool
                     JObject newIO = new JObject
                     {
                         ["msgType"] = "status",
-                        ["tagName"] = mbCloudNameTextBox.Text
+                        ["tagName"] = miniIOCloudNameTextbox.Text
                     };
 
                     // Add it to the CommandingController neighbor's IO object

@@ -65,6 +65,23 @@ sealed class Harness : IDisposable
     /// <summary>The plain values under these keys.</summary>
     public static object[] Values(JToken json, params string[] keys) => keys.Select(k => ((JValue)json[k]).Value).ToArray();
 
+    /// <summary>Runs the action with the process in the given time zone, then puts the old one back.</summary>
+    public static void InTimeZone(string zone, Action action)
+    {
+        string old = Environment.GetEnvironmentVariable("TZ");
+        Environment.SetEnvironmentVariable("TZ", zone);
+        TimeZoneInfo.ClearCachedData();
+        try
+        {
+            action();
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("TZ", old);
+            TimeZoneInfo.ClearCachedData();
+        }
+    }
+
     public T Get<T>(string name) where T : Control => (T)Form.Controls.Find(name, true).Single();
 
     public void Select(string comboBox, int index) => Get<ComboBox>(comboBox).SelectedIndex = index;

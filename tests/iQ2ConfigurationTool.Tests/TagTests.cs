@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -34,19 +35,23 @@ public class TagTests
         }
     }
 
-    [Fact]
-    public void ARemoteTagReportsItsStatusToTheCommandingController()
+    [Theory]
+    [InlineData("Modbus TCP", "addMBTCPTagButton", "mbtcpTypeDropdown", "mbCloudNameTextBox")]
+    [InlineData("EIP 5K CPU", "addEIP5KTagButton", "eip5KTypeDropdown", "eip5KCloudNameTextbox")]
+    [InlineData("EIP 500 CPU", "addEIP500TagButton", "eip500TypeDropdown", "eip500CloudNameTextbox")]
+    [InlineData("Mini IO", "addMiniIOTagButton", "miniIOTypeDropdown", "miniIOCloudNameTextbox")]
+    [InlineData("Meter IO", "addMeterIOTagButton", "meterIOTypeDropdown", "meterIOCloudNameTextbox")]
+    public void ARemoteTagReportsItsStatusToTheCommandingController(string protocol, string button, string types, string cloudName)
     {
         using (var h = new Harness())
         {
             h.Check("remoteCheckbox");
             h.Type("controllerSerNoTextbox", "KM0CONTROL");
             h.Check("statusBroadcastCheckbox");
-            h.Protocol("Modbus TCP");
-            h.Select("mbtcpTypeDropdown", 2);
-            h.Type("mbCloudNameTextBox", "pump_on");
-            h.Type("mbRegTextBox", "10");
-            h.Click("addMBTCPTagButton");
+            Fill(h, protocol);
+            h.Select(types, 2);
+            h.Type(cloudName, "pump_on");
+            h.Click(button);
 
             var config = h.Config;
             Assert.Equal(1, (int)config["IO"].Single()["EnableStatusBroadcast"]);
@@ -71,6 +76,17 @@ public class TagTests
                 Assert.Equal(types.Items[i], h.Grid.Rows[i].Cells[3].FormattedValue);
             }
             Assert.Equal(241, (int)h.IO[8]["type"]);
+
+            h.Check("totalizerCheckbox");
+            foreach (var box in new[] { "totalizerReportHourTextbox", "totalizerReportMinTextbox", "totalizerMinRawTextbox", "totalizerMaxRawTextbox",
+                                        "totalizerMinScaledTextbox", "totalizerMaxScaledTextbox" })
+                h.Type(box, "20");
+            Harness.InTimeZone("Etc/GMT+6", () => h.Click("addMeterIOTagButton"));
+            Assert.Equal(new object[] { "02:20:00", -6L }, Harness.Values(h.IO.Last(), "dateTimeReport", "hourTimeZoneOffset"));
+
+            h.Type("totalizerMaxRawTextbox", "4.5");
+            Assert.Equal(new[] { "Please enter whole numbers for the totalizer report time and limits" }, h.Click("addMeterIOTagButton"));
+            Assert.Equal(types.Items.Count + 1, h.IO.Count);
         }
     }
 
@@ -115,6 +131,11 @@ public class TagTests
             h.Click("addEIP500TagButton");
             Assert.Equal(new[] { new object[] { "alarms", 51L, "B3:0", "bitpacked", "3", "1" }, new object[] { "alarms", 51L, "B3:0", "bitpacked", "12", "1" } },
                 h.IO.Skip(1).Select(t => Harness.Values(t, "cloud_name", "type", "EIPtag_name", "special", "bit", "db")));
+
+            // With the protocol box cleared, the bits still go in, with no protocol.
+            h.Select("protocolDropdown", -1);
+            h.Click("addEIP500TagButton");
+            Assert.Equal(new string[] { null, null }, h.IO.Skip(3).Select(t => (string)t["protocol"]));
         }
     }
 
@@ -150,6 +171,19 @@ public class TagTests
                                "totalizerFilter", "dateTimeReport", "totalizerDB", "minRaw", "maxRaw", "minScaled", "maxScaled",
                                "totalizedDailyTag", "totalizedYesterdayTag", "totalizedMonthlyTag", "totalizedLastMonthTag"));
             Assert.Equal("4-20mA", h.Grid.Rows[0].Cells[4].FormattedValue);
+
+            // The offset is the zone's at the report time, daylight saving included: on any date
+            // one of these two keeps daylight saving.
+            foreach (string zone in new[] { "Australia/Sydney", "America/New_York" })
+                Harness.InTimeZone(zone, () =>
+                {
+                    h.Click("addMiniIOTagButton");
+                    Assert.Equal((int)TimeZoneInfo.Local.GetUtcOffset(DateTime.Today.AddHours(6.5)).TotalHours, (int)h.IO.Last()["hourTimeZoneOffset"]);
+                });
+
+            h.Type("totalizerReportHourTextbox", "");
+            Assert.Equal(new[] { "Please enter whole numbers for the totalizer report time and limits" }, h.Click("addMiniIOTagButton"));
+            Assert.Equal(3, h.IO.Count);
         }
     }
 
