@@ -64,11 +64,12 @@ namespace iQ2ConfigurationTool
                     if (scpClient.IsConnected)
                     {
                         string remoteFilePath = GetRemotePath(deviceTypeDropdownSelectedItem);
-                        // FileMode.Create truncates an existing file at localPath before the
-                        // download writes into it.
-                        using (var stream = new FileStream(localPath, FileMode.Create))
+                        // The download is held in memory, so localPath is only written once it is
+                        // complete and a failed download leaves the file as it was.
+                        using (var stream = new MemoryStream())
                         {
                             scpClient.Download(remoteFilePath, stream);
+                            File.WriteAllBytes(localPath, stream.ToArray());
                         }
                         Console.WriteLine("Download complete");
 
@@ -159,12 +160,12 @@ namespace iQ2ConfigurationTool
                             form.UpdateDataGridView();
                             MessageBox.Show("Import complete!");
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
                             // This is reached when the downloaded file cannot be read, parsed or
                             // normalised. The download itself has already been written to
                             // localPath by then.
-                            MessageBox.Show("Successfully pulled config from device!");
+                            MessageBox.Show("An error occurred: " + ex.Message);
                         }
 
 
@@ -388,8 +389,16 @@ namespace iQ2ConfigurationTool
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                // Copy the file from one location to another
-                File.Copy("iQ2_Config.json", saveFileDialog.FileName, true);
+                try
+                {
+                    // Copy the file from one location to another. It is read whole before the
+                    // target is written, so the working file itself may be chosen.
+                    File.WriteAllBytes(saveFileDialog.FileName, File.ReadAllBytes("iQ2_Config.json"));
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show("An error occurred: " + ex.Message);
+                }
             }
         }
 

@@ -313,7 +313,7 @@ namespace iQ2ConfigurationTool
 
                 // Children<JObject>() skips any element of "IO" that is not an object. If "IO"
                 // itself is absent, the cast yields null and the loop throws; the general catch
-                // below then logs it and the grid stays empty.
+                // below then shows it and the grid stays empty.
                 foreach (JObject item in ioArray.Children<JObject>())
                 {
                     // Column names and JSON keys are paired by position. Both arrays must keep the
@@ -340,7 +340,7 @@ namespace iQ2ConfigurationTool
             }
             catch (Exception ex)
             {
-                Console.WriteLine("Error: " + ex.Message);
+                MessageBox.Show("Error: " + ex.Message);
             }
 
         }

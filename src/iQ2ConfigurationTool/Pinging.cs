@@ -12,9 +12,11 @@ namespace iQ2ConfigurationTool
         /// </summary>
         public static bool IsPingable(string ip)
         {
-            Ping ping = new Ping();
-            PingReply reply = ping.Send(ip);
-            return reply.Status == IPStatus.Success;
+            using (Ping ping = new Ping())
+            {
+                PingReply reply = ping.Send(ip);
+                return reply.Status == IPStatus.Success;
+            }
         }
 
         public static string PingDevice(string cellularUnitIP, string cellularUnitUsername, string cellularUnitPassword, string targetIP)

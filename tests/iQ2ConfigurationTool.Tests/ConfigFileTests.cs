@@ -39,6 +39,10 @@ public class ConfigFileTests
             string target = Path.Combine(h.Dir, "backup.json");
             Assert.Empty(h.Click("exportConfigButton", target));
             Assert.Equal(File.ReadAllText(h.ConfigPath), File.ReadAllText(target));
+
+            // With no working file, the user is told.
+            File.Delete(h.ConfigPath);
+            Assert.StartsWith("An error occurred: ", h.Click("exportConfigButton", Path.Combine(h.Dir, "other.json")).Single());
         }
     }
 }

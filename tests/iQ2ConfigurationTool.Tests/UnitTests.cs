@@ -86,6 +86,12 @@ public class UnitTests
             Assert.Equal(-99, (int)tag["byteOrder"]);
             Assert.Equal("well_level", h.Grid.Rows[0].Cells[0].FormattedValue);
             Assert.Equal("20", h.Get<System.Windows.Forms.TextBox>("intervalTextBox").Text);
+
+            // A pull that fails, here with no file on the unit, leaves the working file as it was.
+            string before = File.ReadAllText(h.ConfigPath);
+            File.Delete(SierraWirelessConfig);
+            h.Click("btnDownload");
+            Assert.Equal(before, File.ReadAllText(h.ConfigPath));
         }
     }
 
