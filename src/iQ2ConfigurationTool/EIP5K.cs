@@ -58,7 +58,7 @@ namespace iQ2ConfigurationTool
     {
       // Dropdown index picks the code: 0→29, 1→30, 2→31, 3→32. A dropdown with more than four
       // items would index past the end and throw.
-      int[] wordArrayV20TypeCodes = {
+      int[] typeCodes = {
       29,   // REAL ARRAY
       30,   // DINT ARRAY
       31,   // INT ARRAY
@@ -83,7 +83,7 @@ namespace iQ2ConfigurationTool
           return;
         }
 
-        int typeTag = wordArrayV20TypeCodes[eip5KTypeDropdown.SelectedIndex];
+        int typeTag = typeCodes[eip5KTypeDropdown.SelectedIndex];
 
         string jsonString = File.ReadAllText("iQ2_Config.json");
         JObject data = JsonConvert.DeserializeObject<JObject>(jsonString);

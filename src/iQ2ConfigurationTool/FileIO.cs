@@ -402,7 +402,7 @@ namespace iQ2ConfigurationTool
             }
         }
 
-        public static void dowloadConfig(TextBox txtHostname, TextBox txtUsername, TextBox txtPassword, ComboBox deviceTypeDropdown, Form1 form)
+        public static void downloadConfig(TextBox txtHostname, TextBox txtUsername, TextBox txtPassword, ComboBox deviceTypeDropdown, Form1 form)
         {
             // Check if the input fields are empty
             if (txtHostname.Text.Length == 0 || txtUsername.Text.Length == 0 || txtPassword.Text.Length == 0)

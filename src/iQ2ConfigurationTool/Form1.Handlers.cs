@@ -97,7 +97,7 @@ namespace iQ2ConfigurationTool
 
         private void btnDownload_Click(object sender, EventArgs e)
         {
-            FileIO.dowloadConfig(txtHostname, txtUsername, txtPassword, deviceTypeDropdown, this);
+            FileIO.downloadConfig(txtHostname, txtUsername, txtPassword, deviceTypeDropdown, this);
         }
 
         private void DisplayConfigValues()

@@ -221,13 +221,13 @@ namespace iQ2ConfigurationTool
                         TimeZoneInfo userTimeZone = TimeZoneInfo.Local;
 
                         // Parse the user-entered time
-                        DateTime enteredTime1 = DateTime.Today; // today at midnight in local time
+                        DateTime enteredTime = DateTime.Today; // today at midnight in local time
                         // Values above 23 or 59 roll into later hours or days, not an error.
-                        enteredTime1 = enteredTime1.AddHours(Int32.Parse(totalizerReportHourTextbox.Text)); // today at midnight in user's timezone plus the hour entered by user
-                        enteredTime1 = enteredTime1.AddMinutes(Int32.Parse(totalizerReportMinTextbox.Text)); // today at midnight in user's timezone plus the hour and min entered by user
+                        enteredTime = enteredTime.AddHours(Int32.Parse(totalizerReportHourTextbox.Text)); // today at midnight in user's timezone plus the hour entered by user
+                        enteredTime = enteredTime.AddMinutes(Int32.Parse(totalizerReportMinTextbox.Text)); // today at midnight in user's timezone plus the hour and min entered by user
 
                         // Convert the user-entered time to UTC
-                        DateTime utcTime = TimeZoneInfo.ConvertTimeToUtc(enteredTime1, userTimeZone);
+                        DateTime utcTime = TimeZoneInfo.ConvertTimeToUtc(enteredTime, userTimeZone);
 
                         // Save the converted UTC time to dateTimeReport
                         newTag.dateTimeReport = utcTime.ToString("HH:mm:ss"); // The time iQ will send out totalizer values
@@ -235,7 +235,7 @@ namespace iQ2ConfigurationTool
                         // Local minus UTC is negated here: utcTime minus local time. For example,
                         // at UTC-6 an entered 20:00 becomes 02:00 UTC the next day, a gap of +6
                         // hours.
-                        TimeSpan utcOffset = utcTime - enteredTime1; // difference between the entered local time and UTC
+                        TimeSpan utcOffset = utcTime - enteredTime; // difference between the entered local time and UTC
                         // The zone's offset at the entered time in whole hours, local minus UTC, as
                         // the mini panel stores it: -6 in the example above.
                         int hourTimeZoneOffset = (int)-utcOffset.TotalHours;

@@ -229,24 +229,24 @@ namespace iQ2ConfigurationTool
                     Console.WriteLine("userTimeZone = " + userTimeZone);
 
                     // Parse the user-entered time
-                    DateTime enteredTime1 = DateTime.Today; // today at midnight in local time
-                    Console.WriteLine("enteredTime1 = " + enteredTime1.ToString());
+                    DateTime enteredTime = DateTime.Today; // today at midnight in local time
+                    Console.WriteLine("enteredTime1 = " + enteredTime.ToString());
                     // Out-of-range values roll over into following hours or days.
-                    enteredTime1 = enteredTime1.AddHours(Int32.Parse(totalizerReportHourTextbox.Text)); // today at midnight in user's timezone plus the hour entered by user
-                    enteredTime1 = enteredTime1.AddMinutes(Int32.Parse(totalizerReportMinTextbox.Text)); // today at midnight in user's timezone plus the hour and min entered by user
-                    Console.WriteLine("enteredTime2 = " + enteredTime1.ToString());
+                    enteredTime = enteredTime.AddHours(Int32.Parse(totalizerReportHourTextbox.Text)); // today at midnight in user's timezone plus the hour entered by user
+                    enteredTime = enteredTime.AddMinutes(Int32.Parse(totalizerReportMinTextbox.Text)); // today at midnight in user's timezone plus the hour and min entered by user
+                    Console.WriteLine("enteredTime2 = " + enteredTime.ToString());
 
                     // Convert the user-entered time to UTC
-                    DateTime utcTime = TimeZoneInfo.ConvertTimeToUtc(enteredTime1, userTimeZone);
+                    DateTime utcTime = TimeZoneInfo.ConvertTimeToUtc(enteredTime, userTimeZone);
                     Console.WriteLine("UTC Time = " + utcTime.ToString());
 
                     // Save the entered local time to dateTimeReport
-                    newTag.dateTimeReport = enteredTime1.ToString("HH:mm:ss"); // The time iQ will send out totalizer values
+                    newTag.dateTimeReport = enteredTime.ToString("HH:mm:ss"); // The time iQ will send out totalizer values
 
-                    TimeSpan utcOffset = utcTime - enteredTime1; // difference between the entered local time and UTC
+                    TimeSpan utcOffset = utcTime - enteredTime; // difference between the entered local time and UTC
                     Console.WriteLine("utc Offset = " + utcOffset.ToString()); // how much we have to add to the entered utc time
                     // dayOffset is only logged and never stored in the tag.
-                    int dayOffset = (utcTime.Date > enteredTime1.Date) ? 1 : 0; // number of days to add to the entered utc time
+                    int dayOffset = (utcTime.Date > enteredTime.Date) ? 1 : 0; // number of days to add to the entered utc time
                     Console.WriteLine("dayOffset = " + dayOffset.ToString());
                     // The zone's offset at the entered time, daylight saving included, in whole
                     // hours, local minus UTC. The cast truncates: UTC+5:30 gives 5 and UTC-3:30
