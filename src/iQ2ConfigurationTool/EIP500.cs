@@ -191,9 +191,9 @@ namespace iQ2ConfigurationTool
             }
 
             // Add the newTag json object to the "IO" array
-            if (data["IO"] is JArray)
+            if (data["IO"] is JArray ioArray)
             {
-              ((JArray)data["IO"]).Add(JToken.FromObject(newTag));
+              ioArray.Add(JToken.FromObject(newTag));
             }
             else
             {

@@ -82,8 +82,7 @@ namespace iQ2ConfigurationTool
                             // If "IO" is missing, IO is null and IO.Count throws. If it is not an
                             // array, the cast throws. Either way the inner catch below handles it.
                             JArray IO = (JArray)obj.GetValue("IO");
-                            int IOCount = IO.Count;
-                            Console.WriteLine($"IO value has {IOCount} objects");
+                            Console.WriteLine($"IO value has {IO.Count} objects");
                             JArray IO_Objects = new JArray();
                             // Every element must be a JSON object, or the foreach cast throws.
                             foreach (JObject IO_object in IO)
@@ -300,8 +299,7 @@ namespace iQ2ConfigurationTool
                     JObject obj = JObject.Parse(jsonOutput);
                     Console.WriteLine(obj.GetValue("IO"));
                     JArray IO = (JArray)obj.GetValue("IO");
-                    int IOCount = IO.Count;
-                    Console.WriteLine($"IO value has {IOCount} objects");
+                    Console.WriteLine($"IO value has {IO.Count} objects");
                     JArray IO_Objects = new JArray();
                     foreach (JObject IO_object in IO)
                     {

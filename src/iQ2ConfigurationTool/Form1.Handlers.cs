@@ -378,11 +378,9 @@ namespace iQ2ConfigurationTool
 
         private void btnPing_Click(object sender, EventArgs e)
         {
-            string ipAddresstoPing = txtHostname.Text;
-
             // Only the address in the hostname box is checked; the user name and password are not
             // used.
-            if (Pinging.IsPingable(ipAddresstoPing))
+            if (Pinging.IsPingable(txtHostname.Text))
             {
                 MessageBox.Show("The IP address is pingable.");
             }

@@ -542,7 +542,7 @@ namespace iQ2ConfigurationTool
                 // Matching is on the dropdown's display text, so the case labels below must match
                 // the item strings exactly. Any other text reaches the default branch and only
                 // logs.
-                string selectedProtocol = (protocolDropdown.Text);
+                string selectedProtocol = protocolDropdown.Text;
 
                 switch (selectedProtocol)
                 {
@@ -628,7 +628,7 @@ namespace iQ2ConfigurationTool
             if (octets.Length != 4) return false;
 
             // Check each octet
-            return octets.All(octet => byte.TryParse(octet, out byte tempForParsing));
+            return octets.All(octet => byte.TryParse(octet, out _));
         }
         /// <summary>
         /// This rebuilds the grid from the file on disk, not from anything held in memory, so the

@@ -238,9 +238,7 @@ namespace iQ2ConfigurationTool
                         TimeSpan utcOffset = utcTime - enteredTime; // difference between the entered local time and UTC
                         // The zone's offset at the entered time in whole hours, local minus UTC, as
                         // the mini panel stores it: -6 in the example above.
-                        int hourTimeZoneOffset = (int)-utcOffset.TotalHours;
-
-                        newTag.hourTimeZoneOffset = hourTimeZoneOffset;
+                        newTag.hourTimeZoneOffset = (int)-utcOffset.TotalHours;
 
                         newTag.enableTotalizer = 1;
                         newTag.totalizerTimeBase = totalizerTimeBase;
@@ -325,10 +323,10 @@ namespace iQ2ConfigurationTool
                         // lost.
                         jsonConfig["IO"] = new JArray();
                     }
-                    if (jsonConfig["IO"] is JArray)
+                    if (jsonConfig["IO"] is JArray ioArray)
                     {
                         // The "IO" property is a JArray
-                        ((JArray)jsonConfig["IO"]).Add(JToken.FromObject(newTag));
+                        ioArray.Add(JToken.FromObject(newTag));
                     }
                     else
                     {

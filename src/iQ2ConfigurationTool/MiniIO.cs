@@ -251,9 +251,7 @@ namespace iQ2ConfigurationTool
                     // The zone's offset at the entered time, daylight saving included, in whole
                     // hours, local minus UTC. The cast truncates: UTC+5:30 gives 5 and UTC-3:30
                     // gives -3, so half-hour zones lose their minutes.
-                    int hourTimeZoneOffset = (int)-utcOffset.TotalHours;
-
-                    newTag.hourTimeZoneOffset = hourTimeZoneOffset;
+                    newTag.hourTimeZoneOffset = (int)-utcOffset.TotalHours;
 
                     newTag.enableTotalizer = 1;
                     newTag.totalizerTimeBase = totalizerTimeBase;
@@ -333,10 +331,10 @@ namespace iQ2ConfigurationTool
                     // below, discarding it.
                     jsonConfig["IO"] = new JArray();
                 }
-                if (jsonConfig["IO"] is JArray)
+                if (jsonConfig["IO"] is JArray ioArray)
                 {
                     // The "IO" property is a JArray
-                    ((JArray)jsonConfig["IO"]).Add(JToken.FromObject(newTag));
+                    ioArray.Add(JToken.FromObject(newTag));
                 }
                 else
                 {

@@ -248,7 +248,7 @@ namespace iQ2ConfigurationTool
                 //insert the new tag
                 if (jsonObject["IO"] is JArray jsonArray)
                 {
-                    ((JArray)jsonObject["IO"]).Add(JToken.FromObject(tagValues));
+                    jsonArray.Add(JToken.FromObject(tagValues));
                 }
                 else
                 {
@@ -259,8 +259,7 @@ namespace iQ2ConfigurationTool
 
                 // JObject.ToString writes indented JSON, and IO_Data property names become keys
                 // exactly as spelled.
-                string updatedJsonText = jsonObject.ToString();
-                System.IO.File.WriteAllText("iQ2_Config.json", updatedJsonText);
+                System.IO.File.WriteAllText("iQ2_Config.json", jsonObject.ToString());
             }
             else
             {
