@@ -9,7 +9,7 @@ using iQ2ConfigurationTool.Models;
 namespace iQ2ConfigurationTool
 {
   /// <summary>
-  /// Adds array tags for Logix 5000 controllers. One entry is written per add; there is no
+  /// Adds tags for Logix 5000 controllers. One entry is written per add; there is no
   /// bit-packing path here.
   /// </summary>
   public static class EIP5K // For Logix 5000 controllers
@@ -59,10 +59,10 @@ namespace iQ2ConfigurationTool
       // Dropdown index picks the code: 0→29, 1→30, 2→31, 3→32. A dropdown with more than four
       // items would index past the end and throw.
       int[] typeCodes = {
-      29,   // REAL ARRAY
-      30,   // DINT ARRAY
-      31,   // INT ARRAY
-      32    // SINT ARRAY
+      29,   // BOOL
+      30,   // INT
+      31,   // DINT
+      32    // REAL
     };
 
       if (eip5KTypeDropdown.SelectedIndex == -1)

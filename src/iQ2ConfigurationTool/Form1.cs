@@ -356,9 +356,9 @@ namespace iQ2ConfigurationTool
                 // through unchanged.
                 switch (e.Value.ToString())
                 {
-                    //Modbus TCP
+                    //EIP 5K and EIP 500
                     case "29":
-                    // Two codes map to each Modbus label, so the grid shows the same text for both
+                    // Two codes map to each EIP label, so the grid shows the same text for both
                     // members of a pair and cannot tell them apart.
                     case "50":
                         e.Value = "BOOL";
@@ -380,7 +380,7 @@ namespace iQ2ConfigurationTool
                         break;
 
 
-                    // Mini IO
+                    // Modbus TCP
                     case "40":
                         e.Value = "AI";
                         break;

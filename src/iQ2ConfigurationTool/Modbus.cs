@@ -16,7 +16,7 @@ namespace iQ2ConfigurationTool
         //Event handler to toggle visibility of Modbus byte order dropdown
         public static void typeDropdownIndexChanged(ComboBox mbByteOrderDropdown, ComboBox mbtcpTypeDropdown, Label mbByteOrderLabel)
         {
-            //MBtcp Float with Byte Order or MBtcp Integer with Byte Order selection 
+            //FI or FO, the two types that take a byte order
             if (mbtcpTypeDropdown.SelectedIndex == 6 || mbtcpTypeDropdown.SelectedIndex == 7)
             {
                 // Indices 6 and 7 are the only types that addTag pairs with a byte order, so this
@@ -92,23 +92,23 @@ namespace iQ2ConfigurationTool
             //Get grouped "type" value based on user selection
             if (typeDropdown.SelectedIndex != -1)
             {
-                // Type values are index + 40. For example, index 3 (Input Registers) gives 43 and
+                // Type values are index + 40. For example, index 3 (DO) gives 43 and
                 // index 7 gives 47.
                 switch (typeDropdown.SelectedIndex)
                 {
-                    //MBtcp Coils
+                    //AI
                     case 0: { typeValue = 40; break; }
-                    //MBtcp Contacts
+                    //AO
                     case 1: { typeValue = 41; break; }
-                    //MBtcp Holding Registers
+                    //DI
                     case 2: { typeValue = 42; break; }
-                    //MBtcp Input Registers
+                    //DO
                     case 3: { typeValue = 43; break; }
-                    //MBtcp Integers
+                    //LI
                     case 4: { typeValue = 44; break; }
-                    //MBtcp Floats
+                    //LO
                     case 5: { typeValue = 45; break; }
-                    //MBtcp Floats with Byte Order
+                    //FI
                     case 6: 
                         { 
                             typeValue = 46;
@@ -128,7 +128,7 @@ namespace iQ2ConfigurationTool
                             typeValue = 47;
                             switch (byteOrderDropdown.SelectedIndex)
                             {
-                                // This is the same byte order mapping as the float case above, so
+                                // This is the same byte order mapping as the FI case above, so
                                 // change both together.
                                 case 0: { byteOrderValue = 2; break; }
                                 case 1: { byteOrderValue = 3; break; }
