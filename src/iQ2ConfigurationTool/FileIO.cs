@@ -2,7 +2,6 @@ using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Renci.SshNet;
 using System;
-using System.Data;
 using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;

@@ -1,11 +1,6 @@
 using System;
 using System.Drawing;
-using System.Collections.Generic;
 using System.Windows.Forms;
-using Renci.SshNet;
-using System.IO;
-using Newtonsoft.Json;
-using System.Text.RegularExpressions;
 
 namespace iQ2ConfigurationTool
 {

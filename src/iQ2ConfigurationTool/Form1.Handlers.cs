@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using Renci.SshNet;
 
 namespace iQ2ConfigurationTool
 {
